@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Windows;
-using DevComponents.DotNetBar.Controls;
 
 namespace CPS_NoneDisplay.Data
 {

@@ -1,0 +1,84 @@
+namespace CPS_NoneDisplay
+{
+    partial class FormMain
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.tSMI_Setting = new System.Windows.Forms.ToolStripMenuItem();
+            this.tSMI_SystemInfo = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tSMI_Setting});
+            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Size = new System.Drawing.Size(464, 24);
+            this.menuStrip1.TabIndex = 0;
+            // 
+            // tSMI_Setting
+            // 
+            this.tSMI_Setting.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tSMI_SystemInfo});
+            this.tSMI_Setting.Name = "tSMI_Setting";
+            this.tSMI_Setting.Size = new System.Drawing.Size(62, 20);
+            this.tSMI_Setting.Text = "Settings";
+            // 
+            // tSMI_SystemInfo
+            // 
+            this.tSMI_SystemInfo.Name = "tSMI_SystemInfo";
+            this.tSMI_SystemInfo.Size = new System.Drawing.Size(152, 22);
+            this.tSMI_SystemInfo.Text = "System Info...";
+            this.tSMI_SystemInfo.Click += new System.EventHandler(this.tSMI_SystemInfo_Click);
+            // 
+            // FormMain
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(464, 121);
+            this.Controls.Add(this.menuStrip1);
+            this.MainMenuStrip = this.menuStrip1;
+            this.Name = "FormMain";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "CPS_NoneDisplay";
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem tSMI_Setting;
+        private System.Windows.Forms.ToolStripMenuItem tSMI_SystemInfo;
+    }
+}

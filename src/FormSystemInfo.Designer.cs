@@ -487,6 +487,7 @@ namespace CPS_NoneDisplay
             resources.GetString("cbB_PriorCh.Items15"),
             resources.GetString("cbB_PriorCh.Items16")});
             this.cbB_PriorCh.Name = "cbB_PriorCh";
+            this.cbB_PriorCh.SelectedIndexChanged += new System.EventHandler(this.cbB_PriorCh_SelectedIndexChanged);
             // 
             // cbB_ScanPriorType
             // 

@@ -294,6 +294,12 @@ namespace CPS_NoneDisplay
                 systemInfoDat.Scanmode = cbB_Scan.SelectedIndex;
         }
 
+        private void cbB_PriorCh_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!Initflg)
+                systemInfoDat.PriorCh = cbB_PriorCh.SelectedIndex;
+        }
+
         private void cbB_VoxLv_2_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!Initflg)

@@ -29,19 +29,48 @@ namespace CPS_NoneDisplay
         private void InitializeComponent()
         {
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.tSMI_File = new System.Windows.Forms.ToolStripMenuItem();
+            this.tSMI_Open = new System.Windows.Forms.ToolStripMenuItem();
+            this.tSMI_Save = new System.Windows.Forms.ToolStripMenuItem();
             this.tSMI_Setting = new System.Windows.Forms.ToolStripMenuItem();
             this.tSMI_SystemInfo = new System.Windows.Forms.ToolStripMenuItem();
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tSMI_File,
             this.tSMI_Setting});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(464, 24);
             this.menuStrip1.TabIndex = 0;
+            // 
+            // tSMI_File
+            // 
+            this.tSMI_File.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tSMI_Open,
+            this.tSMI_Save});
+            this.tSMI_File.Name = "tSMI_File";
+            this.tSMI_File.Size = new System.Drawing.Size(37, 20);
+            this.tSMI_File.Text = "File";
+            // 
+            // tSMI_Open
+            // 
+            this.tSMI_Open.Name = "tSMI_Open";
+            this.tSMI_Open.Size = new System.Drawing.Size(152, 22);
+            this.tSMI_Open.Text = "Open...";
+            this.tSMI_Open.Click += new System.EventHandler(this.tSMI_Open_Click);
+            // 
+            // tSMI_Save
+            // 
+            this.tSMI_Save.Name = "tSMI_Save";
+            this.tSMI_Save.Size = new System.Drawing.Size(152, 22);
+            this.tSMI_Save.Text = "Save...";
+            this.tSMI_Save.Click += new System.EventHandler(this.tSMI_Save_Click);
             // 
             // tSMI_Setting
             // 
@@ -57,6 +86,14 @@ namespace CPS_NoneDisplay
             this.tSMI_SystemInfo.Size = new System.Drawing.Size(152, 22);
             this.tSMI_SystemInfo.Text = "System Info...";
             this.tSMI_SystemInfo.Click += new System.EventHandler(this.tSMI_SystemInfo_Click);
+            // 
+            // openFileDialog1
+            // 
+            this.openFileDialog1.Filter = "XML|*.xml";
+            // 
+            // saveFileDialog1
+            // 
+            this.saveFileDialog1.Filter = "XML|*.xml";
             // 
             // FormMain
             // 
@@ -78,7 +115,12 @@ namespace CPS_NoneDisplay
         #endregion
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem tSMI_File;
+        private System.Windows.Forms.ToolStripMenuItem tSMI_Open;
+        private System.Windows.Forms.ToolStripMenuItem tSMI_Save;
         private System.Windows.Forms.ToolStripMenuItem tSMI_Setting;
         private System.Windows.Forms.ToolStripMenuItem tSMI_SystemInfo;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
     }
 }

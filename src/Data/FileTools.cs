@@ -287,7 +287,7 @@ namespace CPS_NoneDisplay.Data
                     dat.dataSysInfor.PF3Short = theDat.dataSysInfor.PF3Short;
                     dat.dataSysInfor.PF3Long = theDat.dataSysInfor.PF3Long;
                 }
-                return true;
+                return isOK;
             }
             catch
             {

@@ -98,7 +98,7 @@ namespace CPS_NoneDisplay
             {
                 sp = openComPort(portName);
             }
-            catch (Exception)
+            catch
             {
                 MessageBox.Show(this, "The port \"" + portName + "\" could not be opened.", Text);
                 return;

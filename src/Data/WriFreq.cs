@@ -133,6 +133,7 @@ namespace CPS_NoneDisplay.Data
         WriFreq1 wF1 = null;
         MySerialPort sP;
         System.Timers.Timer timer;
+        object lockForState = new object();//定时器线程与收发循环互斥
         string[] Ports;
         bool F;
 
@@ -275,6 +276,7 @@ namespace CPS_NoneDisplay.Data
             state = STATE.STATE_HANDSHAKE1;
             while (this.flagTransmitting)
             {
+                lock (lockForState)
                 if (!flagRetry)
                 {
                     switch (this.state)
@@ -614,6 +616,7 @@ namespace CPS_NoneDisplay.Data
             state = STATE.STATE_READ1;
             while (this.flagTransmitting)
             {
+                lock (lockForState)
                 if (!flagRetry)
                 {
                     switch (state)
@@ -876,6 +879,7 @@ namespace CPS_NoneDisplay.Data
 
             while (this.flagTransmitting)
             {
+                lock (lockForState)
                 if (!flagRetry)
                 {
                     switch (this.state)
@@ -2074,6 +2078,7 @@ namespace CPS_NoneDisplay.Data
         private void Timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             string[] Ports = SerialPort.GetPortNames();
+            lock (lockForState)
             if (!flagRetry)
             {
                 flagRetry = true;

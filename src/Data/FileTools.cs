@@ -157,6 +157,13 @@ namespace CPS_NoneDisplay.Data
         public bool read(String path, DataApplication dat)
         {
             DataApplication theDat = new DataApplication();
+            // 文件里不存的系统参数保留当前值
+            theDat.dataSysInfor.Jmp = dat.dataSysInfor.Jmp;
+            theDat.dataSysInfor.Pd = dat.dataSysInfor.Pd;
+            theDat.dataSysInfor.Scanmode = dat.dataSysInfor.Scanmode;
+            theDat.dataSysInfor.Noise_Cancellation = dat.dataSysInfor.Noise_Cancellation;
+            theDat.dataSysInfor.Testjump = dat.dataSysInfor.Testjump;
+            theDat.dataSysInfor.Testmode = dat.dataSysInfor.Testmode;
             try
             {
                 int k = 0;

@@ -31,6 +31,7 @@ namespace CPS_NoneDisplay.Tests
             }
 
             DataApplication opened = new DataApplication();
+            opened.dataSysInfor.Scanmode = 1; // not in the file: stays as it was
             Assert.True(new FileTools().read(path, opened));
             File.Delete(path);
 
@@ -48,6 +49,7 @@ namespace CPS_NoneDisplay.Tests
             Assert.Equal(12, opened.dataSysInfor.StartUpCh);
             Assert.Equal("1234", opened.dataSysInfor.OptPwd);
             Assert.Equal(4, opened.dataSysInfor.PF2Long);
+            Assert.Equal(1, opened.dataSysInfor.Scanmode);
         }
 
         [Theory]

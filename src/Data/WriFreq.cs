@@ -349,6 +349,7 @@ namespace CPS_NoneDisplay.Data
                             }
                             else if ((sp.BytesToRead >= packetPageLen) && (times == 2))
                             {
+                                sp.Read(bufForReceiveData, 0, packetPageLen);
                                 state = STATE.STATE_HANDSHAKE3;
                                 break;
                             }

@@ -315,7 +315,7 @@ namespace CPS_NoneDisplay.Data
                             else { break; }
 
 
-                            if ((sp.BytesToRead == packetPageLen) && (times == 1))
+                            if ((sp.BytesToRead >= packetPageLen) && (times == 1))
                             {
                                 sp.Read(bufForReceiveData, 0, packetPageLen);
                                 pkt_count = packetPageLen - type_count - 1;

@@ -1097,7 +1097,7 @@ namespace CPS_NoneDisplay.Data
 
                             if ((single_comport == true) && (times == 1))
                             {
-                                if (sp.BytesToRead == packetPageLen)
+                                if (sp.BytesToRead >= packetPageLen)
                                 {
                                     sp.Read(bufForReceiveData, 0, packetPageLen);
                                     times = 2;

@@ -4,6 +4,7 @@
  * Every packet: 0x24, L, body[0..L-1]; body[0] type, body[1] command, body[L-1] the XOR of
  * body[1..L-2]. It answers the handshake with model TS1, its band and version, a key with
  * ACK when it matches the password at 0x200 (else NAK), 8-byte reads and writes, and END.
+ * With echo set it stands for a one-wire cable: each packet comes back before its answer.
  * Usage: mono RadioStub.exe PORT [BAND]   (a pseudo-terminal needs stubs/ptyioctl.so preloaded)
  */
 using System;
@@ -19,6 +20,7 @@ namespace RadioStub
         public byte[] memory = new byte[0x1100];
         public byte band;
         public string version = "V1.00";
+        public bool echo;
 
         private SerialPort port;
         private volatile bool running = true;
@@ -52,6 +54,11 @@ namespace RadioStub
                     byte[] body = new byte[port.ReadByte()];
                     for (int i = 0; i < body.Length; i++)
                         body[i] = (byte)port.ReadByte();
+                    if (echo)
+                    {
+                        port.Write(new byte[] { 0x24, (byte)body.Length }, 0, 2);
+                        port.Write(body, 0, body.Length);
+                    }
                     Answer(body);
                 }
                 catch (TimeoutException)

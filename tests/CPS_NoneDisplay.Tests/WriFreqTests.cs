@@ -92,9 +92,12 @@ namespace CPS_NoneDisplay.Tests
             Assert.Equal(0xFF, radio.memory[0x410]);
         }
 
-        [Fact]
-        public void ReadFillsTheDataFromTheRadio()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)] // a one-wire cable: each packet's echo comes before the answer
+        public void ReadFillsTheDataFromTheRadio(bool echo)
         {
+            radio.echo = echo;
             radio.band = 2;
             setMemory(0x200, (byte)'4', (byte)'3', (byte)'2', (byte)'1', 0x00, 0x00, 0x04, 0x06);
             setMemory(0x208, 0x02, 0x00, 0x00, 0x00, 0x06, 0x00, 0x01, 0x02);

@@ -1125,6 +1125,10 @@ namespace CPS_NoneDisplay.Data
                                                 {
                                                     eepAddr = 0X3C0;
                                                 }
+                                                else if (eepAddr == 0X3E0)//序列号与嵌入信息留在对讲机里
+                                                {
+                                                    eepAddr = 0X400;
+                                                }
                                                 for (int i = 0; i < dat1.Length; i++)
                                                 {
                                                     this.dat2[i] = this.dat1[i];

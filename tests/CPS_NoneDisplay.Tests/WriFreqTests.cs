@@ -81,6 +81,7 @@ namespace CPS_NoneDisplay.Tests
             data.dataSysInfor.Sql = 5;
             data.dataSysInfor.PF1Long = 2;
             data.dataSysInfor.ProgramPwd = "5678";
+            setMemory(0x3E0, Encoding.ASCII.GetBytes("TS1234567890"));
 
             Assert.Equal(RESULT_STATE.SUCCESS, rwRadio(data, WRIFREQ_DIR.DIR_WRITE, out WriFreq wriFreq));
 
@@ -90,6 +91,7 @@ namespace CPS_NoneDisplay.Tests
             Assert.Equal(new byte[] { 0x1A, 0x95, 0x83, 0xEA, 0x1A, 0x95, 0x9C, 0x54 }, memory(0x400, 8));
             Assert.Equal(new byte[] { 0x08, 0x85, 0x80, 0x23, 0x80 }, memory(0x408, 5));
             Assert.Equal(0xFF, radio.memory[0x410]);
+            Assert.Equal("TS1234567890", Radio.Text(radio.memory, 0x3E0, 12));
         }
 
         [Theory]

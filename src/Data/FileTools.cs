@@ -164,11 +164,12 @@ namespace CPS_NoneDisplay.Data
             theDat.dataSysInfor.Noise_Cancellation = dat.dataSysInfor.Noise_Cancellation;
             theDat.dataSysInfor.Testjump = dat.dataSysInfor.Testjump;
             theDat.dataSysInfor.Testmode = dat.dataSysInfor.Testmode;
+            XmlReader myReader = null;
             try
             {
                 int k = 0;
                 bool isOK = false;
-                XmlReader myReader = XmlReader.Create(path);
+                myReader = XmlReader.Create(path);
                 while(myReader.Read())
                 {
                     
@@ -298,6 +299,8 @@ namespace CPS_NoneDisplay.Data
             }
             catch
             {
+                if (myReader != null)
+                    myReader.Close();
                 return false;
             }
         }

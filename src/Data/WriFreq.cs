@@ -2082,7 +2082,7 @@ namespace CPS_NoneDisplay.Data
 
         private void Timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
-            string[] Ports = SerialPort.GetPortNames();
+            Ports = SerialPort.GetPortNames();
             lock (lockForState)
             if (!flagRetry)
             {

@@ -209,6 +209,10 @@ namespace CPS_NoneDisplay.Data
             {
                 return RESULT_STATE.ILLEGAL_DATA;
             }
+            finally
+            {
+                timer.Stop();//传输结束，停止定时器
+            }
         }
         public RESULT_STATE DoIt()
         {
@@ -224,44 +228,51 @@ namespace CPS_NoneDisplay.Data
 
             this.flagTransmitting = true;
 
-            if ((result = handShake()) == RESULT_STATE.SUCCESS)
+            try
             {
-                if (this.opDir == WRIFREQ_DIR.DIR_READ)
+                if ((result = handShake()) == RESULT_STATE.SUCCESS)
                 {
-                    state = STATE.STATE_READR1;
-                    if (readInfo() == true)
+                    if (this.opDir == WRIFREQ_DIR.DIR_READ)
                     {
-                        return RESULT_STATE.SUCCESS;
+                        state = STATE.STATE_READR1;
+                        if (readInfo() == true)
+                        {
+                            return RESULT_STATE.SUCCESS;
+                        }
+                        else
+                        {
+                            return RESULT_STATE.FAIL;
+                        }
                     }
                     else
                     {
-                        return RESULT_STATE.FAIL;
+                        state = STATE.STATE_WRITE1;
+                        for (int i = 0; i < appData.dataChannelInfor.Length; i++)
+                        {
+                            if (appData.dataChannelInfor[i].RxFreq != "")
+                            {
+                                chlist[i / 8] = (byte)(chlist[i / 8] & ~((1 << i % 8)));
+                                scanlist[i / 8] = (byte)(scanlist[i / 8] & ~((1 << i % 8)));
+                            }
+                        }
+                        if (writeInfo() == true)
+                        {
+                            return RESULT_STATE.SUCCESS;
+                        }
+                        else
+                        {
+                            return RESULT_STATE.FAIL;
+                        }
                     }
                 }
                 else
                 {
-                    state = STATE.STATE_WRITE1;
-                    for (int i = 0; i < appData.dataChannelInfor.Length; i++)
-                    {
-                        if (appData.dataChannelInfor[i].RxFreq != "")
-                        {
-                            chlist[i / 8] = (byte)(chlist[i / 8] & ~((1 << i % 8)));
-                            scanlist[i / 8] = (byte)(scanlist[i / 8] & ~((1 << i % 8)));
-                        }
-                    }
-                    if (writeInfo() == true)
-                    {
-                        return RESULT_STATE.SUCCESS;
-                    }
-                    else
-                    {
-                        return RESULT_STATE.FAIL;
-                    }
+                    return result;
                 }
             }
-            else
+            finally
             {
-                return result;
+                timer.Stop();//传输结束，停止定时器
             }
         }
 

@@ -1753,7 +1753,7 @@ namespace CPS_NoneDisplay.Data
             {
                 double a = 0;
                 double.TryParse(freq, out a);
-                freqint = (uint)(a * 1000000);
+                freqint = (uint)Math.Round(a * 1000000);
                 pFreq[0] = (byte)(freqint >> 24);
                 pFreq[1] = (byte)(freqint >> 16);
                 pFreq[2] = (byte)(freqint >> 8);

@@ -1622,7 +1622,7 @@ namespace CPS_NoneDisplay.Data
                 }
                 word[i] = data1[i];
             }
-            for (i = 8; i < 16; i++)
+            for (; i >= 8 && i < 16; i++)
             {
                 if (data2[i - 8] < 32 || data2[i - 8] > 126)
                 {
@@ -1685,7 +1685,7 @@ namespace CPS_NoneDisplay.Data
                 }
                 word[i] = data1[i];
             }
-            for (i = 8; i < 12; i++)
+            for (; i >= 8 && i < 12; i++)
             {
                 if (data2[i - 8] < 32 || data2[i - 8] > 126)
                 {

@@ -1062,13 +1062,13 @@ namespace CPS_NoneDisplay.Data
                                     case 0X10C0:
                                         for (int i = 0; i < 8; i++)
                                         {
-                                            dat2[7 + i] = scanlist[8 + i];
+                                            dat2[7 + i] = scanlist[7 + i];
                                         }
                                         break;
                                     case 0X10C8:
                                         for (int i = 0; i < 8; i++)
                                         {
-                                            dat2[7 + i] = scanlist[16 + i];
+                                            dat2[7 + i] = scanlist[15 + i];
                                         }
                                         break;
                                     case 0X10D0:

@@ -78,6 +78,8 @@ namespace CPS_NoneDisplay.Tests
             data.dataChannelInfor[0].TxCtsDcs = "D023N";
             data.dataChannelInfor[0].PowerMode = 1;
             data.dataChannelInfor[0].BandWide = 0;
+            data.dataChannelInfor[56].RxFreq = "446.1";
+            data.dataChannelInfor[56].TxFreq = "446.1";
             data.dataSysInfor.Sql = 5;
             data.dataSysInfor.PF1Long = 2;
             data.dataSysInfor.ProgramPwd = "5678";
@@ -92,6 +94,7 @@ namespace CPS_NoneDisplay.Tests
             Assert.Equal(new byte[] { 0x08, 0x85, 0x80, 0x23, 0x80 }, memory(0x408, 5));
             Assert.Equal(0xFF, radio.memory[0x410]);
             Assert.Equal("TS1234567890", Radio.Text(radio.memory, 0x3E0, 12));
+            Assert.Equal(0xFE, radio.memory[0x10C0]); // scan list from 0x10B9: channel 57's bit
         }
 
         [Theory]

@@ -461,7 +461,6 @@ namespace CPS_NoneDisplay.Data
                             System.Text.ASCIIEncoding ascii = new ASCIIEncoding();
 
                             byte[] buf1 = new byte[6];
-                            bool flag = true;
                             for (int i = versionIdx; i < versionIdx + version_count; i++)
                             {
                                 buf1[i - versionIdx] = bufForReceiveData[i];
@@ -905,14 +904,13 @@ namespace CPS_NoneDisplay.Data
                             {
                                 if ((eepAddr & 0x008) == 0x008)
                                 {
-                                    byte[] tempBuf = new byte[2];
-                                    tempBuf = caculateSubAudio(appData.dataChannelInfor[numOfChannel].RxCtsDcs);
-                                    dat2[7] = (byte)tempBuf[0];
-                                    dat2[8] = (byte)tempBuf[1];
+                                    byte[] tempBuf = caculateSubAudio(appData.dataChannelInfor[numOfChannel].RxCtsDcs);
+                                    dat2[7] = tempBuf[0];
+                                    dat2[8] = tempBuf[1];
 
                                     tempBuf = caculateSubAudio(appData.dataChannelInfor[numOfChannel].TxCtsDcs);
-                                    dat2[9] = (byte)tempBuf[0];
-                                    dat2[10] = (byte)tempBuf[1];
+                                    dat2[9] = tempBuf[0];
+                                    dat2[10] = tempBuf[1];
 
                                     dat2[11] = dat2[12] = dat2[13] = 0X00;
                                     dat2[11] |= (byte)(appData.dataChannelInfor[numOfChannel].PowerMode << 7);//PowerMode
@@ -927,18 +925,17 @@ namespace CPS_NoneDisplay.Data
                                 {
                                     if (appData.dataChannelInfor[numOfChannel].RxFreq != "")
                                     {
-                                        byte[] tempBuf = new byte[4];
-                                        tempBuf = caculateFreqForTx(appData.dataChannelInfor[numOfChannel].RxFreq);
-                                        dat2[7] = (byte)tempBuf[0];
-                                        dat2[8] = (byte)tempBuf[1];
-                                        dat2[9] = (byte)tempBuf[2];
-                                        dat2[10] = (byte)tempBuf[3];
+                                        byte[] tempBuf = caculateFreqForTx(appData.dataChannelInfor[numOfChannel].RxFreq);
+                                        dat2[7] = tempBuf[0];
+                                        dat2[8] = tempBuf[1];
+                                        dat2[9] = tempBuf[2];
+                                        dat2[10] = tempBuf[3];
 
                                         tempBuf = caculateFreqForTx(appData.dataChannelInfor[numOfChannel].TxFreq);
-                                        dat2[11] = (byte)tempBuf[0];
-                                        dat2[12] = (byte)tempBuf[1];
-                                        dat2[13] = (byte)tempBuf[2];
-                                        dat2[14] = (byte)tempBuf[3];
+                                        dat2[11] = tempBuf[0];
+                                        dat2[12] = tempBuf[1];
+                                        dat2[13] = tempBuf[2];
+                                        dat2[14] = tempBuf[3];
                                     }
                                 }
 
@@ -1305,17 +1302,13 @@ namespace CPS_NoneDisplay.Data
         private String caculateCTCSS(byte[] dat)
         {
             uint temp = 0;
-            String result;
             try
             {
                 if ((dat[0] != 0XFF) && (dat[1] != 0XFF))
                 {
                     temp = (uint)((((dat[1] >> 4) & 0X0F) * 1000) + ((dat[1] & 0X0F) * 100));
                     temp = (uint)(temp + (((dat[0] >> 4) & 0X0F) * 10) + (dat[0] & 0X0F));
-                    double x;
-                    x = temp;
-                    result = (x / 10).ToString("F1");
-                    return result;
+                    return (temp / 10.0).ToString("F1");
                 }
                 else
                 {
@@ -1628,7 +1621,6 @@ namespace CPS_NoneDisplay.Data
                 {
                     break;
                 }
-                word[i] = 0;
                 word[i] = data2[i - 8];
             }
             if (i > 0)
@@ -1691,7 +1683,6 @@ namespace CPS_NoneDisplay.Data
                 {
                     break;
                 }
-                word[i] = 0;
                 word[i] = data2[i - 8];
             }
             if (i > 0)
@@ -1705,7 +1696,6 @@ namespace CPS_NoneDisplay.Data
         string explainLastSetTime1(byte[] data1)
         {
             int i = 0;
-            String data = "";
             byte[] word = new byte[8];
             ASCIIEncoding ascii = new ASCIIEncoding();
             for (i = 0; i < 8; i++)
@@ -1717,8 +1707,7 @@ namespace CPS_NoneDisplay.Data
                 }
                 word[i] = data1[i];
             }
-            data = ascii.GetString(word, 0, 8);
-            return data;
+            return ascii.GetString(word, 0, 8);
         }
 
         /*解析亚音频测试*/
@@ -1855,12 +1844,12 @@ namespace CPS_NoneDisplay.Data
         {
             buffer[7] = (byte)data.Scanmode;
             buffer[8] = (byte)data.PriorCh;
-            buffer[9] = (byte)0x00;
-            buffer[10] = (byte)0x00;
-            buffer[11] = (byte)0x00;
-            buffer[12] = (byte)0x00;
-            buffer[13] = (byte)0x00;
-            buffer[14] = (byte)0x00;
+            buffer[9] = 0x00;
+            buffer[10] = 0x00;
+            buffer[11] = 0x00;
+            buffer[12] = 0x00;
+            buffer[13] = 0x00;
+            buffer[14] = 0x00;
         }
 
         private void loadSystemData4(byte[] buffer, DataSystemInfo data)
@@ -1871,20 +1860,20 @@ namespace CPS_NoneDisplay.Data
             buffer[10] = (byte)data.PF2Long;
             buffer[11] = (byte)data.PF3Short;
             buffer[12] = (byte)data.PF3Long;
-            buffer[13] = (byte)0xff;
-            buffer[14] = (byte)0xff;
+            buffer[13] = 0xff;
+            buffer[14] = 0xff;
         }
 
         private void loadProgramPwd(byte[] buffer, DataSystemInfo data)
         {
             ASCIIEncoding ascii = new ASCIIEncoding();
             byte[] password = ascii.GetBytes(data.ProgramPwd);
-            buffer[7] = (byte)0x00;
-            buffer[8] = (byte)0x00;
-            buffer[9] = (byte)0x00;
-            buffer[10] = (byte)0x00;
-            buffer[11] = (byte)0x00;
-            buffer[12] = (byte)0x00;
+            buffer[7] = 0x00;
+            buffer[8] = 0x00;
+            buffer[9] = 0x00;
+            buffer[10] = 0x00;
+            buffer[11] = 0x00;
+            buffer[12] = 0x00;
             for (int i = 0; i < password.Length; i++)
             {
                 buffer[i + 4 + 3] = password[i];
@@ -1897,11 +1886,9 @@ namespace CPS_NoneDisplay.Data
         {
 
             ASCIIEncoding ascii = new ASCIIEncoding();
-            string abc = "";
             byte[] timebuf = new byte[8];
             byte[] timebuf2 = new byte[8];
-            abc = DateTime.Now.ToString("yyyy-MM-dd HH:mm");
-            byte[] time = ascii.GetBytes(abc);
+            byte[] time = ascii.GetBytes(DateTime.Now.ToString("yyyy-MM-dd HH:mm"));
 
             for (int i = 0; i < 8; i++)
             {
@@ -1937,7 +1924,7 @@ namespace CPS_NoneDisplay.Data
             buffer[11] |= (byte)(data.AutoResponse << 4);
             buffer[12] = (byte)(data.CallGroupWord);
             buffer[13] = (byte)(data.AutoResetTime);
-            buffer[14] = (byte)0xff;
+            buffer[14] = 0xff;
         }
 
         //开机DTMF
@@ -1959,11 +1946,11 @@ namespace CPS_NoneDisplay.Data
                 }
                 else if (data[i] == 42)
                 {
-                    buf[i + 1] = (byte)0x0E;
+                    buf[i + 1] = 0x0E;
                 }
                 else if (data[i] == 35)
                 {
-                    buf[i + 1] = (byte)0x0F;
+                    buf[i + 1] = 0x0F;
                 }
             }
             return buf;
@@ -2017,14 +2004,14 @@ namespace CPS_NoneDisplay.Data
 
         private void setRadioInfo2(byte[] buffer, DataRadioInfo data)
         {
-            if ((byte)buffer[FreqRangeByteIndex] != (byte)data.FrequencyBand)
+            if (buffer[FreqRangeByteIndex] != (byte)data.FrequencyBand)
                 FreqBand = 1;
         }
 
         //创建数据包
         private void Composition_Package(byte[] data)
         {
-            int j = (int)(data.Length + 1);
+            int j = data.Length + 1;
             byte ChkSum = 0;
             for (int i = 0; i < data.Length; i++)
             {
@@ -2033,7 +2020,7 @@ namespace CPS_NoneDisplay.Data
             //第2个字节：要发送数据的长度减2
             send_data_package[1] = (byte)(j - 2);
             //第3个字节：0X81
-            send_data_package[2] = (byte)(0X81);
+            send_data_package[2] = 0X81;
             //求校验和
             for (int i = 0; i < (j - 4); i++)
             {

@@ -209,9 +209,9 @@ namespace CPS_NoneDisplay
                 systemInfoDat.TxScanReginDelayTime = 300;
             bufForDat.TxScanReginDelayTime = systemInfoDat.TxScanReginDelayTime;
 
-            if (systemInfoDat.ScanReturnType1 > 3)
-                systemInfoDat.ScanReturnType1 = 3;
-            bufForDat.ScanReturnType1 = systemInfoDat.ScanReturnType1;
+            if (systemInfoDat.ScanReturnType > 3)
+                systemInfoDat.ScanReturnType = 3;
+            bufForDat.ScanReturnType = systemInfoDat.ScanReturnType;
 
             if (systemInfoDat.Scanmode > 1)
                 systemInfoDat.Scanmode = 0;

@@ -834,15 +834,15 @@ namespace CPS_NoneDisplay.Data
         /// <summary>
         /// off = 0, 5s = 1, 10s = 2, 20s = 3
         /// </summary>
-        public int ScanReturnType1
+        public int ScanReturnType
         {
             set
             {
-                ScanReturnType = value;
+                scanReturnType = value;
             }
             get
             {
-                return ScanReturnType;
+                return scanReturnType;
             }
         }
         public string InsertInfo
@@ -1007,7 +1007,7 @@ namespace CPS_NoneDisplay.Data
         private int flyBcakB = 0;
         private int rxScanReginDelayTime = 2;
         private int txScanReginDelayTime = 2;
-        private int ScanReturnType = 0;
+        private int scanReturnType = 0;
         private int scanmode = 0;
         private string insertInfo = "";
         private string programPwd = "";

@@ -84,7 +84,7 @@ namespace CPS_NoneDisplay.Data
         public ushort eepAddr1 = 0x3E0;
 
         private int numOfChannel = 0;
-        private int radioinfo1 = 0;
+        private int whichDoIt = 0;
         private static int pIdx = 0;
 
         public MySerialPort sp = null;
@@ -97,7 +97,7 @@ namespace CPS_NoneDisplay.Data
         bool flagReadProtocol = false;
 
         int timesForRetry = 3;
-        int FreqBand = 0;
+        int flagFreqBandError = 0;
 
         int jmp = 0;
         byte[] chlist = new byte[] { 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF, 0XFF };
@@ -167,7 +167,7 @@ namespace CPS_NoneDisplay.Data
         public RESULT_STATE DoIt1()
         {
             RESULT_STATE result = RESULT_STATE.SUCCESS;
-            radioinfo1 = 1;
+            whichDoIt = 1;
 
             this.flagTransmitting = true;
 
@@ -224,7 +224,7 @@ namespace CPS_NoneDisplay.Data
 
             RESULT_STATE result = RESULT_STATE.SUCCESS;
 
-            radioinfo1 = 2;
+            whichDoIt = 2;
 
             this.flagTransmitting = true;
 
@@ -468,7 +468,7 @@ namespace CPS_NoneDisplay.Data
 
                             explainRadioVersion(buf1);
 
-                            if (radioinfo1 == 1)
+                            if (whichDoIt == 1)
                             {
                                 if (this.opDir == WRIFREQ_DIR.DIR_READ)
                                 {
@@ -477,7 +477,7 @@ namespace CPS_NoneDisplay.Data
                                 }
                                 else
                                 {
-                                    setRadioInfo2(bufForReceiveData, appData.dataRadioInfo);
+                                    checkFreqBand(bufForReceiveData, appData.dataRadioInfo);
 
                                     this.Composition_Package(checkkey_write);
                                     this.sp.Write(send_data_package, 0, checkkey_write.Length + 1);
@@ -504,9 +504,9 @@ namespace CPS_NoneDisplay.Data
                                 }
                                 else
                                 {
-                                    setRadioInfo2(bufForReceiveData, appData.dataRadioInfo);
+                                    checkFreqBand(bufForReceiveData, appData.dataRadioInfo);
 
-                                    if (FreqBand == 1)
+                                    if (flagFreqBandError == 1)
                                     {
                                         #region
                                         return RESULT_STATE.ILLEAGE_FREDBAND;
@@ -735,14 +735,14 @@ namespace CPS_NoneDisplay.Data
                                                 {
                                                     if (buf1[0] != 0XFF)
                                                     { lastsettime1 = buf1; }
-                                                    bufForData.dataSysInfor.Last_set_time = explainLastSetTime1(lastsettime1);
+                                                    bufForData.dataSysInfor.Last_set_time = explainLastSetTime(lastsettime1);
 
                                                 }
                                                 else if (eepAddr == 0X230)
                                                 {
                                                     if (buf1[0] != 0XFF)
                                                     { lastsettime2 = buf1; }
-                                                    bufForData.dataSysInfor.Last_set_time += explainLastSetTime1(lastsettime2);
+                                                    bufForData.dataSysInfor.Last_set_time += explainLastSetTime(lastsettime2);
                                                 }
                                             }
                                         }
@@ -1693,7 +1693,7 @@ namespace CPS_NoneDisplay.Data
         }
 
         /*解析上次设置时间*/
-        string explainLastSetTime1(byte[] data1)
+        string explainLastSetTime(byte[] data1)
         {
             int i = 0;
             byte[] word = new byte[8];
@@ -1989,7 +1989,7 @@ namespace CPS_NoneDisplay.Data
             return insert;
         }
 
-        private byte[] setRadioInfo1(DataRadioInfo data)
+        private byte[] setRadioInfo(DataRadioInfo data)
         {
             byte[] radioInfo1 = new byte[12];
 
@@ -2002,10 +2002,10 @@ namespace CPS_NoneDisplay.Data
             return radioInfo1;
         }
 
-        private void setRadioInfo2(byte[] buffer, DataRadioInfo data)
+        private void checkFreqBand(byte[] buffer, DataRadioInfo data)
         {
             if (buffer[FreqRangeByteIndex] != (byte)data.FrequencyBand)
-                FreqBand = 1;
+                flagFreqBandError = 1;
         }
 
         //创建数据包

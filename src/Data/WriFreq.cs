@@ -67,8 +67,8 @@ namespace CPS_NoneDisplay.Data
         byte[] read_finish_cmd = new byte[] { 0X24, 0X06, 0X81, 0X52, 0X45, 0X4E, 0X44 };
         byte[] write_finish_cmd = new byte[] { 0X24, 0X06, 0X81, 0X57, 0X45, 0X4E, 0X44 };
 
-        byte[] dat1 = new byte[]{ 0X24,0X0D,0X01,0X57,0X00,0X00,0X08,0XFF,0XFF,0XFF,0XFF,0XFF,0XFF,0XFF,0XFF };
-        byte[] dat2 = new byte[]{ 0X24,0X0D,0X01,0X57,0X00,0X00,0X08,0XFF,0XFF,0XFF,0XFF,0XFF,0XFF,0XFF,0XFF };
+        byte[] write_cmd_blank = new byte[]{ 0X24,0X0D,0X01,0X57,0X00,0X00,0X08,0XFF,0XFF,0XFF,0XFF,0XFF,0XFF,0XFF,0XFF };
+        byte[] write_cmd = new byte[]{ 0X24,0X0D,0X01,0X57,0X00,0X00,0X08,0XFF,0XFF,0XFF,0XFF,0XFF,0XFF,0XFF,0XFF };
         private static byte[] lastsettime1 = new byte[8];
         private static byte[] lastsettime2 = new byte[8];
 
@@ -885,8 +885,8 @@ namespace CPS_NoneDisplay.Data
         private bool writeInfo()
         {
             eepAddr = 512;
-            dat2[4] = (byte)(eepAddr >> 8);
-            dat2[5] = (byte)(eepAddr);
+            write_cmd[4] = (byte)(eepAddr >> 8);
+            write_cmd[5] = (byte)(eepAddr);
 
             while (this.flagTransmitting)
             {
@@ -905,20 +905,20 @@ namespace CPS_NoneDisplay.Data
                                 if ((eepAddr & 0x008) == 0x008)
                                 {
                                     byte[] tempBuf = caculateSubAudio(appData.dataChannelInfor[numOfChannel].RxCtsDcs);
-                                    dat2[7] = tempBuf[0];
-                                    dat2[8] = tempBuf[1];
+                                    write_cmd[7] = tempBuf[0];
+                                    write_cmd[8] = tempBuf[1];
 
                                     tempBuf = caculateSubAudio(appData.dataChannelInfor[numOfChannel].TxCtsDcs);
-                                    dat2[9] = tempBuf[0];
-                                    dat2[10] = tempBuf[1];
+                                    write_cmd[9] = tempBuf[0];
+                                    write_cmd[10] = tempBuf[1];
 
-                                    dat2[11] = dat2[12] = dat2[13] = 0X00;
-                                    dat2[11] |= (byte)(appData.dataChannelInfor[numOfChannel].PowerMode << 7);//PowerMode
-                                    dat2[11] |= (byte)(appData.dataChannelInfor[numOfChannel].BandWide << 6);//BandWide
-                                    dat2[11] |= (byte)(appData.dataChannelInfor[numOfChannel].ScanAdd << 5);//ScanAdd
-                                    dat2[11] |= (byte)(appData.dataChannelInfor[numOfChannel].JmpFreq);//JmpFreq
+                                    write_cmd[11] = write_cmd[12] = write_cmd[13] = 0X00;
+                                    write_cmd[11] |= (byte)(appData.dataChannelInfor[numOfChannel].PowerMode << 7);//PowerMode
+                                    write_cmd[11] |= (byte)(appData.dataChannelInfor[numOfChannel].BandWide << 6);//BandWide
+                                    write_cmd[11] |= (byte)(appData.dataChannelInfor[numOfChannel].ScanAdd << 5);//ScanAdd
+                                    write_cmd[11] |= (byte)(appData.dataChannelInfor[numOfChannel].JmpFreq);//JmpFreq
 
-                                    dat2[12] |= (byte)(appData.dataChannelInfor[numOfChannel].BusyLock << 4);//Busy lock
+                                    write_cmd[12] |= (byte)(appData.dataChannelInfor[numOfChannel].BusyLock << 4);//Busy lock
                                     numOfChannel++;
                                 }
                                 else
@@ -926,16 +926,16 @@ namespace CPS_NoneDisplay.Data
                                     if (appData.dataChannelInfor[numOfChannel].RxFreq != "")
                                     {
                                         byte[] tempBuf = caculateFreqForTx(appData.dataChannelInfor[numOfChannel].RxFreq);
-                                        dat2[7] = tempBuf[0];
-                                        dat2[8] = tempBuf[1];
-                                        dat2[9] = tempBuf[2];
-                                        dat2[10] = tempBuf[3];
+                                        write_cmd[7] = tempBuf[0];
+                                        write_cmd[8] = tempBuf[1];
+                                        write_cmd[9] = tempBuf[2];
+                                        write_cmd[10] = tempBuf[3];
 
                                         tempBuf = caculateFreqForTx(appData.dataChannelInfor[numOfChannel].TxFreq);
-                                        dat2[11] = tempBuf[0];
-                                        dat2[12] = tempBuf[1];
-                                        dat2[13] = tempBuf[2];
-                                        dat2[14] = tempBuf[3];
+                                        write_cmd[11] = tempBuf[0];
+                                        write_cmd[12] = tempBuf[1];
+                                        write_cmd[13] = tempBuf[2];
+                                        write_cmd[14] = tempBuf[3];
                                     }
                                 }
 
@@ -946,27 +946,27 @@ namespace CPS_NoneDisplay.Data
                                 {
                                     case 0X200:
                                         {
-                                            loadProgramPwd(this.dat2, this.appData.dataSysInfor);
+                                            loadProgramPwd(this.write_cmd, this.appData.dataSysInfor);
                                         }
                                         break;
                                     case 0X208:
                                         {
-                                            loadSystemData1(this.dat2, this.appData.dataSysInfor);
+                                            loadSystemData1(this.write_cmd, this.appData.dataSysInfor);
                                         }
                                         break;
                                     case 0X210:
                                         {
-                                            loadSystemData2(this.dat2, this.appData.dataSysInfor);
+                                            loadSystemData2(this.write_cmd, this.appData.dataSysInfor);
                                         }
                                         break;
                                     case 0X218:
                                         {
-                                            loadSystemData3(this.dat2, this.appData.dataSysInfor);
+                                            loadSystemData3(this.write_cmd, this.appData.dataSysInfor);
                                         }
                                         break;
                                     case 0X220:
                                         {
-                                            loadSystemData4(this.dat2, this.appData.dataSysInfor);
+                                            loadSystemData4(this.write_cmd, this.appData.dataSysInfor);
                                         }
                                         break;
                                     case 0X228:
@@ -974,7 +974,7 @@ namespace CPS_NoneDisplay.Data
                                             loadLastSetTime();
                                             for (int i = 0; i < 8; i++)
                                             {
-                                                dat2[7 + i] = lastsettime1[i];
+                                                write_cmd[7 + i] = lastsettime1[i];
                                             }
                                         }
                                         break;
@@ -982,7 +982,7 @@ namespace CPS_NoneDisplay.Data
                                         {
                                             for (int i = 0; i < 8; i++)
                                             {
-                                                dat2[7 + i] = lastsettime2[i];
+                                                write_cmd[7 + i] = lastsettime2[i];
                                             }
                                         }
                                         break;
@@ -995,33 +995,33 @@ namespace CPS_NoneDisplay.Data
                                 {
                                     case 0X3C0:
                                         {
-                                            for (int i = 7; i < dat2.Length; i++)
+                                            for (int i = 7; i < write_cmd.Length; i++)
                                             {
-                                                dat2[i] = DataApplication.data03c0[i - 7];
+                                                write_cmd[i] = DataApplication.data03c0[i - 7];
                                             }
                                         }
                                         break;
                                     case 0X3C8:
                                         {
-                                            for (int i = 7; i < dat2.Length; i++)
+                                            for (int i = 7; i < write_cmd.Length; i++)
                                             {
-                                                dat2[i] = DataApplication.data03c0[8 + i - 7];
+                                                write_cmd[i] = DataApplication.data03c0[8 + i - 7];
                                             }
                                         }
                                         break;
                                     case 0X3D0:
                                         {
-                                            for (int i = 7; i < dat2.Length; i++)
+                                            for (int i = 7; i < write_cmd.Length; i++)
                                             {
-                                                dat2[i] = DataApplication.data03c0[16 + i - 7];
+                                                write_cmd[i] = DataApplication.data03c0[16 + i - 7];
                                             }
                                         }
                                         break;
                                     case 0X3D8:
                                         {
-                                            for (int i = 7; i < dat2.Length; i++)
+                                            for (int i = 7; i < write_cmd.Length; i++)
                                             {
-                                                dat2[i] = DataApplication.data03c0[24 + i - 7];
+                                                write_cmd[i] = DataApplication.data03c0[24 + i - 7];
                                             }
                                         }
                                         break;
@@ -1034,51 +1034,51 @@ namespace CPS_NoneDisplay.Data
                                     case 0X10A0:
                                         for (int i = 0; i < 8; i++)
                                         {
-                                            dat2[7 + i] = chlist[i];
+                                            write_cmd[7 + i] = chlist[i];
                                         }
                                         break;
                                     case 0X10A8:
                                         for (int i = 0; i < 8; i++)
                                         {
-                                            dat2[7 + i] = chlist[8 + i];
+                                            write_cmd[7 + i] = chlist[8 + i];
                                         }
                                         break;
                                     case 0X10B0:
                                         for (int i = 0; i < 8; i++)
                                         {
-                                            dat2[7 + i] = chlist[16 + i];
+                                            write_cmd[7 + i] = chlist[16 + i];
                                         }
                                         break;
                                     case 0X10B8:
-                                        dat2[7] = chlist[24];
+                                        write_cmd[7] = chlist[24];
                                         for (int i = 0; i < 7; i++)
                                         {
-                                            dat2[8 + i] = scanlist[0 + i];
+                                            write_cmd[8 + i] = scanlist[0 + i];
                                         }
                                         break;
                                     case 0X10C0:
                                         for (int i = 0; i < 8; i++)
                                         {
-                                            dat2[7 + i] = scanlist[7 + i];
+                                            write_cmd[7 + i] = scanlist[7 + i];
                                         }
                                         break;
                                     case 0X10C8:
                                         for (int i = 0; i < 8; i++)
                                         {
-                                            dat2[7 + i] = scanlist[15 + i];
+                                            write_cmd[7 + i] = scanlist[15 + i];
                                         }
                                         break;
                                     case 0X10D0:
-                                        dat2[7] = scanlist[23];
-                                        dat2[8] = scanlist[24];
+                                        write_cmd[7] = scanlist[23];
+                                        write_cmd[8] = scanlist[24];
                                         break;
                                 }
                             }
-                            dat2[4] = (byte)(eepAddr >> 8);
-                            dat2[5] = (byte)(eepAddr);
+                            write_cmd[4] = (byte)(eepAddr >> 8);
+                            write_cmd[5] = (byte)(eepAddr);
 
-                            Composition_Package(dat2);
-                            sp.Write(send_data_package, 0, dat2.Length + 1);
+                            Composition_Package(write_cmd);
+                            sp.Write(send_data_package, 0, write_cmd.Length + 1);
                             state = STATE.STATE_WRITE2;
                             timesForRetry = 3;
                             flagRetry = false;
@@ -1137,9 +1137,9 @@ namespace CPS_NoneDisplay.Data
                                                 {
                                                     eepAddr = 0X400;
                                                 }
-                                                for (int i = 0; i < dat1.Length; i++)
+                                                for (int i = 0; i < write_cmd_blank.Length; i++)
                                                 {
-                                                    this.dat2[i] = this.dat1[i];
+                                                    this.write_cmd[i] = this.write_cmd_blank[i];
                                                 }
                                                 state = STATE.STATE_WRITE1;
                                             }

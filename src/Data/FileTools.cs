@@ -100,7 +100,7 @@ namespace CPS_NoneDisplay.Data
         private void saveChannelInfo(XmlWriter xWri, DataChannelInfo[] dat)
         {
             xWri.WriteStartElement("信道参数列表");
-            for (int i = 0; i < 199; ++i)
+            for (int i = 0; i < DataApplication.ChCount; ++i)
             {
                 xWri.WriteStartElement(nodeOfChannel[0]);
                 xWri.WriteAttributeString(nodeOfChannel[1], dat[i].ChannelID);
@@ -250,7 +250,7 @@ namespace CPS_NoneDisplay.Data
                     dat.dataRadioInfo.FrequencyBand = theDat.dataRadioInfo.FrequencyBand;
                     dat.dataRadioInfo.JmpFreq = theDat.dataRadioInfo.JmpFreq;
                     dat.dataRadioInfo.Embeddedinformation = theDat.dataRadioInfo.Embeddedinformation;
-                    for (int i = 0; i < 199; ++i)
+                    for (int i = 0; i < DataApplication.ChCount; ++i)
                     {
                         dat.dataChannelInfor[i].ChannelID = theDat.dataChannelInfor[i].ChannelID;
                         dat.dataChannelInfor[i].RxFreq = theDat.dataChannelInfor[i].RxFreq;

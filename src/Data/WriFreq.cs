@@ -35,7 +35,7 @@ namespace CPS_NoneDisplay.Data
         bool single_comport = true;
 
         public int progressV = 96;
-        bool sppd = false;
+        bool flagHeadRead = false;
 
         #region 变量定义
         int packetPageLen = 0;
@@ -293,7 +293,7 @@ namespace CPS_NoneDisplay.Data
                     switch (this.state)
                     {
                         case STATE.STATE_HANDSHAKE1:
-                            sppd = false;
+                            flagHeadRead = false;
                             times = 1;
                             /******************禁止定时器**************************/
                             timer.Stop();
@@ -305,7 +305,7 @@ namespace CPS_NoneDisplay.Data
                             timer.Start();
                             break;
                         case STATE.STATE_HANDSHAKE2:
-                            if (sp.IsOpen && (!sppd) && (sp.BytesToRead > 0))
+                            if (sp.IsOpen && (!flagHeadRead) && (sp.BytesToRead > 0))
                             {
                                 sp.Read(bufForReceiveData, 0, 1);
                                 if (bufForReceiveData[0] != 0X24)
@@ -314,13 +314,13 @@ namespace CPS_NoneDisplay.Data
                                 }
                                 sp.Read(bufForReceiveData, 0, 1);
                                 packetPageLen = bufForReceiveData[0];
-                                sppd = true;
+                                flagHeadRead = true;
                             }
                             else if (sp.IsOpen && (sp.BytesToRead == 0))
                             {
                                 break;
                             }
-                            else if (sp.IsOpen && sppd)
+                            else if (sp.IsOpen && flagHeadRead)
                             {
                             }
                             else { break; }
@@ -345,7 +345,7 @@ namespace CPS_NoneDisplay.Data
                                     {
                                         times = 2;
                                         single_comport = true;
-                                        sppd = false;
+                                        flagHeadRead = false;
                                     }
                                     else
                                     {
@@ -456,7 +456,7 @@ namespace CPS_NoneDisplay.Data
                             }
                             break;
                         case STATE.STATE_HANDSHAKE4:
-                            sppd = false;
+                            flagHeadRead = false;
                             times = 1;
                             System.Text.ASCIIEncoding ascii = new ASCIIEncoding();
 
@@ -534,7 +534,7 @@ namespace CPS_NoneDisplay.Data
                             timer.Start();
                             break;
                         case STATE.STATE_HANDSHAKE5:
-                            if (sp.IsOpen && (!sppd) && (sp.BytesToRead > 0))
+                            if (sp.IsOpen && (!flagHeadRead) && (sp.BytesToRead > 0))
                             {
                                 sp.Read(bufForReceiveData, 0, 1);
                                 if (bufForReceiveData[0] != 0X24)
@@ -543,13 +543,13 @@ namespace CPS_NoneDisplay.Data
                                 }
                                 sp.Read(bufForReceiveData, 0, 1);
                                 packetPageLen = bufForReceiveData[0];
-                                sppd = true;
+                                flagHeadRead = true;
                             }
                             else if (sp.IsOpen && (sp.BytesToRead == 0))
                             {
                                 break;
                             }
-                            else if (sp.IsOpen && sppd) { }
+                            else if (sp.IsOpen && flagHeadRead) { }
                             else { break; }
 
 
@@ -559,7 +559,7 @@ namespace CPS_NoneDisplay.Data
                                 {
                                     sp.Read(bufForReceiveData, 0, packetPageLen);
                                     times = 2;
-                                    sppd = false;
+                                    flagHeadRead = false;
                                 }
                                 break;
                             }
@@ -633,7 +633,7 @@ namespace CPS_NoneDisplay.Data
                     switch (state)
                     {
                         case STATE.STATE_READ1:
-                            sppd = false;
+                            flagHeadRead = false;
                             times = 1;
                             Composition_Package(read_cmd);
                             sp.Write(send_data_package, 0, read_cmd.Length + 1);
@@ -643,7 +643,7 @@ namespace CPS_NoneDisplay.Data
                             break;
                         case STATE.STATE_READ2:
                             System.Threading.Thread.Sleep(40);
-                            if (sp.IsOpen && (!sppd) && (sp.BytesToRead > 0))
+                            if (sp.IsOpen && (!flagHeadRead) && (sp.BytesToRead > 0))
                             {
                                 sp.Read(bufForReceiveData, 0, 1);
                                 if (bufForReceiveData[0] != 0X24)
@@ -652,13 +652,13 @@ namespace CPS_NoneDisplay.Data
                                 }
                                 sp.Read(bufForReceiveData, 0, 1);
                                 packetPageLen = bufForReceiveData[0];
-                                sppd = true;
+                                flagHeadRead = true;
                             }
                             else if (sp.IsOpen && (sp.BytesToRead == 0))
                             {
                                 break;
                             }
-                            else if (sp.IsOpen && sppd) { }
+                            else if (sp.IsOpen && flagHeadRead) { }
                             else { break; }
 
                             if ((single_comport == true) && (times == 1))
@@ -667,7 +667,7 @@ namespace CPS_NoneDisplay.Data
                                 {
                                     sp.Read(bufForReceiveData, 0, packetPageLen);
                                     times = 2;
-                                    sppd = false;
+                                    flagHeadRead = false;
                                 }
                                 break;
                             }
@@ -803,7 +803,7 @@ namespace CPS_NoneDisplay.Data
                             break;
                         case STATE.STATE_READ3:
                             System.Threading.Thread.Sleep(10);
-                            sppd = false;
+                            flagHeadRead = false;
                             times = 1;
 
                             Composition_Package(read_finish_cmd);
@@ -814,7 +814,7 @@ namespace CPS_NoneDisplay.Data
                             break;
                         case STATE.STATE_READ4:
                             System.Threading.Thread.Sleep(10);
-                            if (sp.IsOpen && (!sppd) && (sp.BytesToRead > 0))
+                            if (sp.IsOpen && (!flagHeadRead) && (sp.BytesToRead > 0))
                             {
                                 sp.Read(bufForReceiveData, 0, 1);
                                 if (bufForReceiveData[0] != 0X24)
@@ -823,13 +823,13 @@ namespace CPS_NoneDisplay.Data
                                 }
                                 sp.Read(bufForReceiveData, 0, 1);
                                 packetPageLen = bufForReceiveData[0];
-                                sppd = true;
+                                flagHeadRead = true;
                             }
                             else if (sp.IsOpen && (sp.BytesToRead == 0))
                             {
                                 break;
                             }
-                            else if (sp.IsOpen && sppd) { }
+                            else if (sp.IsOpen && flagHeadRead) { }
                             else { break; }
 
                             if ((single_comport == true) && (times == 1))
@@ -838,7 +838,7 @@ namespace CPS_NoneDisplay.Data
                                 {
                                     sp.Read(bufForReceiveData, 0, packetPageLen);
                                     times = 2;
-                                    sppd = false;
+                                    flagHeadRead = false;
                                 }
                                 break;
                             }
@@ -898,7 +898,7 @@ namespace CPS_NoneDisplay.Data
 
                         case STATE.STATE_WRITE1:
                             System.Threading.Thread.Sleep(40);
-                            sppd = false;
+                            flagHeadRead = false;
                             times = 1;
                             if ((eepAddr >= 0X400) && (eepAddr < 0X1070))
                             {
@@ -1085,7 +1085,7 @@ namespace CPS_NoneDisplay.Data
                             break;
 
                         case STATE.STATE_WRITE2:
-                            if (sp.IsOpen && (!sppd) && (sp.BytesToRead > 0))
+                            if (sp.IsOpen && (!flagHeadRead) && (sp.BytesToRead > 0))
                             {
                                 sp.Read(bufForReceiveData, 0, 1);
                                 if (bufForReceiveData[0] != 0X24)
@@ -1094,13 +1094,13 @@ namespace CPS_NoneDisplay.Data
                                 }
                                 sp.Read(bufForReceiveData, 0, 1);
                                 packetPageLen = bufForReceiveData[0];
-                                sppd = true;
+                                flagHeadRead = true;
                             }
                             else if (sp.IsOpen && (sp.BytesToRead == 0))
                             {
                                 break;
                             }
-                            else if (sp.IsOpen && sppd) { }
+                            else if (sp.IsOpen && flagHeadRead) { }
                             else { break; }
 
                             if ((single_comport == true) && (times == 1))
@@ -1109,7 +1109,7 @@ namespace CPS_NoneDisplay.Data
                                 {
                                     sp.Read(bufForReceiveData, 0, packetPageLen);
                                     times = 2;
-                                    sppd = false;
+                                    flagHeadRead = false;
                                 }
                                 break;
                             }
@@ -1165,7 +1165,7 @@ namespace CPS_NoneDisplay.Data
                             }
                             else
                             {
-                                sppd = false;
+                                flagHeadRead = false;
                                 times = 1;
                                 this.Composition_Package(write_finish_cmd);
                                 this.sp.Write(send_data_package, 0, write_finish_cmd.Length + 1);
@@ -1183,7 +1183,7 @@ namespace CPS_NoneDisplay.Data
                             else
                             {
                                 System.Threading.Thread.Sleep(10);
-                                if (sp.IsOpen && (!sppd) && (sp.BytesToRead > 0))
+                                if (sp.IsOpen && (!flagHeadRead) && (sp.BytesToRead > 0))
                                 {
                                     sp.Read(bufForReceiveData, 0, 1);
                                     if (bufForReceiveData[0] != 0X24)
@@ -1192,13 +1192,13 @@ namespace CPS_NoneDisplay.Data
                                     }
                                     sp.Read(bufForReceiveData, 0, 1);
                                     packetPageLen = bufForReceiveData[0];
-                                    sppd = true;
+                                    flagHeadRead = true;
                                 }
                                 else if (sp.IsOpen && (sp.BytesToRead == 0))
                                 {
                                     break;
                                 }
-                                else if (sp.IsOpen && sppd) { }
+                                else if (sp.IsOpen && flagHeadRead) { }
                                 else { break; }
 
                                 if ((single_comport == true) && (times == 1))
@@ -1207,7 +1207,7 @@ namespace CPS_NoneDisplay.Data
                                     {
                                         sp.Read(bufForReceiveData, 0, packetPageLen);
                                         times = 2;
-                                        sppd = false;
+                                        flagHeadRead = false;
                                     }
                                     break;
                                 }
